@@ -248,9 +248,7 @@ public class PrikaziMedalju : MonoBehaviour {
 					LevelFinished = false;
 				} // nextLevel
 				
-				// Silver here is 14.50 × 1.1 ≈ 15.96, but the bronze limit is 23.00 instead of
-				// continuing the 10% steps. The bronze band is therefore 15.96 up to but not
-				// including 23.00.
+				// Silver here is 14.50 × 1.1 ≈ 15.96, and bronze continues the 10% steps at 17.54.
 				if (Application.loadedLevel.ToString () == "17" && PlayerPrefs.GetFloat ("Best12") < 14.50f) {
 					GoldMedalja.SetActive (true);
 					LevelFinished = false;
@@ -259,10 +257,10 @@ public class PrikaziMedalju : MonoBehaviour {
 					SilverMedalja.SetActive (true);
 					LevelFinished = false;
 					
-				} else if (Application.loadedLevel.ToString () == "17" && PlayerPrefs.GetFloat ("Best12") < 23.00f) {
+				} else if (Application.loadedLevel.ToString () == "17" && PlayerPrefs.GetFloat ("Best12") < 17.54f) {
 					BronzeMedalja.SetActive (true);
 					LevelFinished = false;
-				} else if (Application.loadedLevel.ToString () == "17" && PlayerPrefs.GetFloat ("Best12") >= 23.00f) {
+				} else if (Application.loadedLevel.ToString () == "17" && PlayerPrefs.GetFloat ("Best12") >= 17.54f) {
 					NedovoljnaMedalja.SetActive (true);
 					LevelFinished = false;
 				} // nextLevel
